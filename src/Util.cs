@@ -30,10 +30,9 @@ namespace GTAV_Menu
         /// <returns>True if a hash with that name exists.</returns>
         public static bool HashExists(string hashname)
         {
-            foreach (GTA.Native.Hash hsh in Enum.GetValues(typeof(GTA.Native.Hash)))
+            foreach (string hsh in Enum.GetNames(typeof(GTA.Native.Hash)))
             {
-                // The comparison is exact and case-sensitive against the enum member name. Aliased
-                // members share a value, so ToString may return the other alias's name.
+                // The comparison is exact and case-sensitive against the enum member name.
                 if (hsh.ToString() == hashname)
                     return true;
             }

@@ -16,6 +16,8 @@ public class UtilTests
     public void HashExistsMatchesExactNames()
     {
         Assert.True(Util.HashExists("PLAYER_ID"));
+        Assert.True(Util.HashExists("GET_PLAYER_PED"));
+        Assert.True(Util.HashExists("_GET_PLAYER_PED"));
         Assert.False(Util.HashExists("player_id"));
         Assert.False(Util.HashExists("nope"));
         Assert.False(Util.HashExists(""));
