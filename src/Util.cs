@@ -33,7 +33,7 @@ namespace GTAV_Menu
             foreach (string hsh in Enum.GetNames(typeof(GTA.Native.Hash)))
             {
                 // The comparison is exact and case-sensitive against the enum member name.
-                if (hsh.ToString() == hashname)
+                if (hsh == hashname)
                     return true;
             }
             return false;
