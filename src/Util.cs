@@ -6,13 +6,13 @@ namespace GTAV_Menu
 {
     public class Util
     {
+        private static readonly Random random = new Random();
         /// <summary>
         /// Randomizes vehicle colors.
         /// </summary>
         /// <returns>A random vehicle color.</returns>
         public static GTA.VehicleColor RandomVehicleColor()
         {
-            Random random = new Random();
             List<GTA.VehicleColor> VehicleColors = new List<GTA.VehicleColor>();
             foreach (GTA.VehicleColor vhcolor in Enum.GetValues(typeof(GTA.VehicleColor)))
             {
@@ -21,6 +21,7 @@ namespace GTAV_Menu
             // Random.Next's upper bound is exclusive, so any index from 0 to Count-1 can be
             // picked. A Random created per call is seeded from the clock, so calls made close
             // together can return the same colour.
+            // So all calls share the one Random above.
             return VehicleColors[random.Next(0, VehicleColors.Count)];
         }
         /// <summary>
@@ -33,7 +34,7 @@ namespace GTAV_Menu
             foreach (string hsh in Enum.GetNames(typeof(GTA.Native.Hash)))
             {
                 // The comparison is exact and case-sensitive against the enum member name.
-                if (hsh == hashname)
+                if (hsh.ToString() == hashname)
                     return true;
             }
             return false;
